@@ -21,7 +21,7 @@ public class Loading : MonoBehaviour {
     void Start() {
 
         Invoke("loadMenuLevel", 2.0f);
-         Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+         Screen.sleepTimeout = SleepTimeout.NeverSleep;
     }
 
 

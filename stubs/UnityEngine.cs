@@ -4,7 +4,7 @@ using System.Reflection;
 namespace UnityEngine {
     public class GameObject { }
     public class RectTransform { }
-    public enum SleepTimeout { NeverSleep = -1 }
+    public static class SleepTimeout { public const int NeverSleep = -1; }
     public static class Time { public static float timeScale = 1; }
     public static class Screen { public static int sleepTimeout; }
     public static class Debug { public static void Log(object message) => Console.WriteLine(message); }

@@ -13,7 +13,7 @@ public class Tests {
         Assert.Null(Application.loadedLevelName);
         Thread.Sleep(3000);
         Assert.Equal("Menu", Application.loadedLevelName);
-        Assert.Equal(-1, Screen.sleepTimeout);
+        Assert.Equal(SleepTimeout.NeverSleep, Screen.sleepTimeout);
     }
 
     [Fact]
